@@ -19,6 +19,30 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.ContextMenu Import;
 		private System.Windows.Forms.MenuItem menuItem1;
+		private Infoking.Common.Windows.Control.IKPanel ikPanel1;
+		private Infoking.BizPeri.Windows.Control.IKDataGridEx dgProduct;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTableStyle ikDataGridTableStyle1;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn10;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn1;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn2;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn3;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn4;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn5;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn6;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn7;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn8;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn9;
+		private Infoking.Common.Windows.Control.IKPanel ikPanel2;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel3;
+		private Infoking.Common.Windows.Control.IKDateTimePicker dtArrival;
+		private Infoking.Common.Windows.Control.IKLabel lb;
+		private Infoking.Common.Windows.Control.IKTextBox txtInvoiceNo;
+		private Infoking.Common.Windows.Control.IKLabel lbShortName;
+		private Infoking.Common.Windows.Control.IKDateTimePicker dtDelivery;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbNo;
+		private Infoking.BizPeri.Windows.Control.IKFormToolBar toolBar;
+		private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
 
 		/// <summary>
 		/// 构造函数
