@@ -35,9 +35,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.Common.Windows.Control.IKPanel ikPanel2;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel3;
 		private Infoking.Common.Windows.Control.IKDateTimePicker dtArrival;
-		private Infoking.Common.Windows.Control.IKLabel lb;
+		private Infoking.Common.Windows.Control.IKLabel lbInvoiceNo;
 		private Infoking.Common.Windows.Control.IKTextBox txtInvoiceNo;
-		private Infoking.Common.Windows.Control.IKLabel lbShortName;
+		private Infoking.Common.Windows.Control.IKLabel lbDelivery;
 		private Infoking.Common.Windows.Control.IKDateTimePicker dtDelivery;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
 		private Infoking.BizPeri.Windows.Control.IKTextButton tbNo;
@@ -79,9 +79,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikPanel2 = new Infoking.Common.Windows.Control.IKPanel();
 			this.ikLabel3 = new Infoking.Common.Windows.Control.IKLabel();
 			this.dtArrival = new Infoking.Common.Windows.Control.IKDateTimePicker();
-			this.lb = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbInvoiceNo = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtInvoiceNo = new Infoking.Common.Windows.Control.IKTextBox();
-			this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbDelivery = new Infoking.Common.Windows.Control.IKLabel();
 			this.dtDelivery = new Infoking.Common.Windows.Control.IKDateTimePicker();
 			this.ikLabel1 = new Infoking.Common.Windows.Control.IKLabel();
 			this.tbNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
@@ -233,9 +233,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// 
 			this.ikPanel2.Controls.Add(this.ikLabel3);
 			this.ikPanel2.Controls.Add(this.dtArrival);
-			this.ikPanel2.Controls.Add(this.lb);
+			this.ikPanel2.Controls.Add(this.lbInvoiceNo);
 			this.ikPanel2.Controls.Add(this.txtInvoiceNo);
-			this.ikPanel2.Controls.Add(this.lbShortName);
+			this.ikPanel2.Controls.Add(this.lbDelivery);
 			this.ikPanel2.Controls.Add(this.dtDelivery);
 			this.ikPanel2.Controls.Add(this.ikLabel1);
 			this.ikPanel2.Controls.Add(this.tbNo);
@@ -262,15 +262,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dtArrival.Size = new System.Drawing.Size(140, 25);
 			this.dtArrival.TabIndex = 7;
 			// 
-			// lb
+			// lbInvoiceNo
 			// 
-			this.lb.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lb.Location = new System.Drawing.Point(12, 44);
-			this.lb.Name = "lb";
-			this.lb.Size = new System.Drawing.Size(84, 20);
-			this.lb.TabIndex = 4;
-			this.lb.Text = "发票号码：";
-			this.lb.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbInvoiceNo.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbInvoiceNo.Location = new System.Drawing.Point(12, 44);
+			this.lbInvoiceNo.Name = "lbInvoiceNo";
+			this.lbInvoiceNo.Size = new System.Drawing.Size(84, 20);
+			this.lbInvoiceNo.TabIndex = 4;
+			this.lbInvoiceNo.Text = "发票号码：";
+			this.lbInvoiceNo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtInvoiceNo
 			// 
@@ -279,15 +279,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtInvoiceNo.Size = new System.Drawing.Size(150, 25);
 			this.txtInvoiceNo.TabIndex = 5;
 			// 
-			// lbShortName
+			// lbDelivery
 			// 
-			this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbShortName.Location = new System.Drawing.Point(304, 12);
-			this.lbShortName.Name = "lbShortName";
-			this.lbShortName.Size = new System.Drawing.Size(84, 20);
-			this.lbShortName.TabIndex = 2;
-			this.lbShortName.Text = "发货日期：";
-			this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbDelivery.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbDelivery.Location = new System.Drawing.Point(304, 12);
+			this.lbDelivery.Name = "lbDelivery";
+			this.lbDelivery.Size = new System.Drawing.Size(84, 20);
+			this.lbDelivery.TabIndex = 2;
+			this.lbDelivery.Text = "发货日期：";
+			this.lbDelivery.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// dtDelivery
 			// 
