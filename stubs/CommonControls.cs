@@ -29,11 +29,11 @@ namespace Infoking.Common.Windows.Control
 			{
 				flags |= System.Windows.Forms.TextFormatFlags.HorizontalCenter;
 			}
-			if (align >= 0x100)
+			if (TextAlign >= System.Drawing.ContentAlignment.BottomLeft)
 			{
 				flags |= System.Windows.Forms.TextFormatFlags.Bottom;
 			}
-			else if (align >= 0x10)
+			else if (TextAlign >= System.Drawing.ContentAlignment.MiddleLeft)
 			{
 				flags |= System.Windows.Forms.TextFormatFlags.VerticalCenter;
 			}
